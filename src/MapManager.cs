@@ -1,0 +1,6 @@
+public class MapManager
+{
+    public static MapManager Instance;
+
+    public MapManager() => Instance = this;
+}

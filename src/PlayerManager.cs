@@ -1,0 +1,6 @@
+public class PlayerManager
+{
+    public static PlayerManager Instance;
+
+    public PlayerManager() => Instance = this;
+}

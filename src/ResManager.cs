@@ -1,0 +1,6 @@
+public class ResManager
+{
+    public static ResManager Instance;
+
+    public ResManager() => Instance = this;
+}

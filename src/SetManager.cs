@@ -1,0 +1,6 @@
+public class SetManager
+{
+    public static SetManager Instance;
+
+    public SetManager() => Instance = this;
+}
